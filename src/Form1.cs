@@ -64,7 +64,7 @@ namespace WindowsFormsApplication1
             else if (e.Node.IsExpanded == false && e.Node.Nodes.Count > 0)
                 e.Graphics.DrawImage(arrowImageList.Images[0], node_arrowRect);
             if(e.Node.Nodes.Count>0)
-                e.Graphics.DrawRectangle(new Pen(Color.Red), node_arrowRect);
+                e.Graphics.DrawRectangle(Pens.Red, node_arrowRect);
             //TreeNode节点文本框的rectangle, Top下移一些
             Rectangle nodeRect = new Rectangle(e.Node.Bounds.Left, e.Node.Bounds.Top + 2, 
             e.Node.Bounds.Width + 2, e.Node.Bounds.Height);
@@ -73,16 +73,17 @@ namespace WindowsFormsApplication1
             nodeRect.Height -= 4;
             //绘制文件名称
             e.Graphics.DrawString(e.Node.Text, e.Node.TreeView.Font,
-            new SolidBrush(Color.Black), nodeRect);
+            Brushes.Black, nodeRect);
             if (e.Node.GetNodeCount(true) > 0)
             {
-                e.Graphics.DrawString(string.Format("({0})", e.Node.GetNodeCount(true)),
-                new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular),
-                Brushes.Gray, nodeRect.Right - 4, nodeRect.Top + 2);
+                using (System.Drawing.Font countFont = new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Regular))
+                    e.Graphics.DrawString(string.Format("({0})", e.Node.GetNodeCount(true)),
+                    countFont,
+                    Brushes.Gray, nodeRect.Right - 4, nodeRect.Top + 2);
             }
             //如果矩形有Text文本，则绘制出节点文本框的矩形区域
             if (e.Node.Text != "")
-                e.Graphics.DrawRectangle(new Pen(Color.Blue), nodeRect);
+                e.Graphics.DrawRectangle(Pens.Blue, nodeRect);
             //向左移动绘制图标的基点到e.Node.Bounds.X-19
             int RectX = e.Node.Bounds.X;
             if (treeView1.ImageList != null && treeView1.ImageList.Images.Count > 0)
@@ -107,10 +108,10 @@ namespace WindowsFormsApplication1
                 }
                 RectX -= 19;
                 if (e.Node.ImageIndex > 0)
-                    e.Graphics.DrawRectangle(new Pen(Color.Black, 1), imageRect);
+                    e.Graphics.DrawRectangle(Pens.Black, imageRect);
             }
             rect = new Rectangle(1, e.Bounds.Top + 1, e.Bounds.Width - 3, e.Bounds.Height - 2);
-            e.Graphics.DrawRectangle(new Pen(Color.Gray), rect);
+            e.Graphics.DrawRectangle(Pens.Gray, rect);
         }
 
         //鼠标选择树结点

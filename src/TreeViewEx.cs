@@ -49,19 +49,20 @@ namespace System.Windows.Forms
             else if (e.Node.Nodes.Count > 0)
                 e.Graphics.DrawImage(arrowImageList.Images[0], node_arrowRect);
             if (e.Node.Nodes.Count > 0)
-                e.Graphics.DrawRectangle(new Pen(Color.Red), node_arrowRect);
+                e.Graphics.DrawRectangle(Pens.Red, node_arrowRect);
             //节点文本框：Top下移，Width增大，Height减小
             Rectangle nodeRect = new Rectangle(e.Node.Bounds.Left, e.Node.Bounds.Top + 2,
             e.Node.Bounds.Width + 6, e.Node.Bounds.Height - 4);
             //绘制文件名称和子孙节点数
-            e.Graphics.DrawString(e.Node.Text, Font, new SolidBrush(Color.Black), nodeRect);
+            e.Graphics.DrawString(e.Node.Text, Font, Brushes.Black, nodeRect);
             if (e.Node.GetNodeCount(true) > 0)
             {
-                e.Graphics.DrawString(string.Format("({0})", e.Node.GetNodeCount(true)),
-                new Font("Arial", 8, FontStyle.Regular), Brushes.Gray, nodeRect.Right - 4, nodeRect.Top + 2);
+                using (Font countFont = new Font("Arial", 8, FontStyle.Regular))
+                    e.Graphics.DrawString(string.Format("({0})", e.Node.GetNodeCount(true)),
+                    countFont, Brushes.Gray, nodeRect.Right - 4, nodeRect.Top + 2);
             }
             if (e.Node.Text != "")
-                e.Graphics.DrawRectangle(new Pen(Color.Blue), nodeRect);
+                e.Graphics.DrawRectangle(Pens.Blue, nodeRect);
             //图标画在e.Node.Bounds.X-19处
             if (ImageList != null && ImageList.Images.Count > 0)
             {
@@ -78,10 +79,10 @@ namespace System.Windows.Forms
                     e.Graphics.DrawImage(ImageList.Images[imageIndex], imageRect);
                 }
                 if (e.Node.ImageIndex > 0)
-                    e.Graphics.DrawRectangle(new Pen(Color.Black, 1), imageRect);
+                    e.Graphics.DrawRectangle(Pens.Black, imageRect);
             }
             rect = new Rectangle(1, e.Bounds.Top + 1, e.Bounds.Width - 3, e.Bounds.Height - 2);
-            e.Graphics.DrawRectangle(new Pen(Color.Gray), rect);
+            e.Graphics.DrawRectangle(Pens.Gray, rect);
             base.OnDrawNode(e);
         }
 
