@@ -85,7 +85,6 @@ namespace WindowsFormsApplication1
             if (e.Node.Text != "")
                 e.Graphics.DrawRectangle(Pens.Blue, nodeRect);
             //向左移动绘制图标的基点到e.Node.Bounds.X-19
-            int RectX = e.Node.Bounds.X;
             if (treeView1.ImageList != null && treeView1.ImageList.Images.Count > 0)
             {
                 Rectangle imageRect = new Rectangle(e.Node.Bounds.X - 3 - 16,
@@ -106,7 +105,6 @@ namespace WindowsFormsApplication1
                             imageIndex = 0;
                     e.Graphics.DrawImage(treeView1.ImageList.Images[imageIndex], imageRect);
                 }
-                RectX -= 19;
                 if (e.Node.ImageIndex > 0)
                     e.Graphics.DrawRectangle(Pens.Black, imageRect);
             }
